@@ -13,6 +13,19 @@ using System.Web.UI.HtmlControls;
 
 public partial class CareDesk_NurseNotesGeneral : System.Web.UI.Page
 {
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        HideColumns();
+    }
+
+    /// <summary>
+    /// Registers the script to run when the page starts; the same script is registered once.
+    /// </summary>
+    public void RunScript(String IScript, bool IAddScriptTags)
+    {
+        ClientScript.RegisterStartupScript(this.GetType(), IScript, IScript, IAddScriptTags);
+    }
+
     /// <summary>
     /// Applies the counter's "hide assessment columns" setting; only the exact value "Y" hides
     /// anything, and any other value leaves the page unchanged.

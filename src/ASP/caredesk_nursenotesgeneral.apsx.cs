@@ -694,5 +694,195 @@ namespace ASP {
 			@__ctrl.Value = "0";
 			return @__ctrl;
 		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_NextofKin() {
+			System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+			this.div_NextofKin = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "div_NextofKin";
+			((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "bedshift_popup_lft DivisionBox");
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <h1 class=\"SubText\">Next of Kin</h1>\r\n                                    "));
+			return @__ctrl;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_NextofKinMob() {
+			System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+			this.div_NextofKinMob = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "div_NextofKinMob";
+			((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "bedshift_popup_lft DivisionBox");
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <h1 class=\"SubText\">Next of Kin Mobile</h1>\r\n                                    "));
+			return @__ctrl;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_FamilyHistory() {
+			System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+			this.div_FamilyHistory = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "div_FamilyHistory";
+			((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "bedshift_popup_lft DivisionBox");
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <h1 class=\"SubText\">Family History</h1>\r\n                                    "));
+			return @__ctrl;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv_PatientWatingTime() {
+			System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+			this.Div_PatientWatingTime = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "Div_PatientWatingTime";
+			((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "bedshift_popup_lft DivisionBox");
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <h1 class=\"SubText\">Patient Waiting Time</h1>\r\n                                    "));
+			return @__ctrl;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldiv_respiration() {
+			System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+			this.div_respiration = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "div_respiration";
+			((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "bedshift_popup_lft DivisionBox");
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <h1 class=\"SubText\">Respiration</h1>\r\n                                    "));
+			return @__ctrl;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private System.Web.UI.HtmlControls.HtmlInputCheckBox __BuildControlChkAttendeddate() {
+			System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlInputCheckBox();
+			this.ChkAttendeddate = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "ChkAttendeddate";
+			((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "checkbox");
+			@__ctrl.Value = "0";
+			return @__ctrl;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControllblvisit() {
+			System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("label");
+			this.lblvisit = @__ctrl;
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "lblvisit";
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" Visit"));
+			return @__ctrl;
+		}
+
+		/// <summary>
+		/// The neurological panel is opened here and left open: the closing div tag in the last
+		/// literal of div_changeNoted, its last child, closes it.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+			System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+			@__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+			@__ctrl.TemplateControl = this;
+			@__ctrl.ID = "form1";
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <div id=\"divTre\" class=\"bedshift_popup_lft DivisionBox\" style=\"width: 66%;\">\r\n                                            <input type=\"radio\" id=\"OPtDismis\" name=\"OPtDismis\" /><label id=\"lbl_optDismis\" for=\"OPtDismis\">Dismissed</label>\r\n                                            <label id=\"lblattendeddate\" for=\"ChkAttendeddate\">Attended Date</label>\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlInputCheckBox __ctrl1;
+			__ctrl1 = this.__BuildControlChkAttendeddate();
+			@__parser.AddParsedSubObject(__ctrl1);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <input type=\"text\" id=\"txtAttendeddate\" />\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2;
+			__ctrl2 = this.__BuildControllblvisit();
+			@__parser.AddParsedSubObject(__ctrl2);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <input type=\"checkbox\" id=\"chkfile\" /><label id=\"lblchkfile\" for=\"chkfile\">File</label>\r\n                                            <label id=\"lbllocation\" for=\"txtLocation\">Location</label><input type=\"text\" id=\"txtLocation\" />\r\n                                        </div>\r\n                                        "));
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3;
+			__ctrl3 = this.__BuildControldiv_NextofKin();
+			@__parser.AddParsedSubObject(__ctrl3);
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl4;
+			__ctrl4 = this.__BuildControldiv_NextofKinMob();
+			@__parser.AddParsedSubObject(__ctrl4);
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl5;
+			__ctrl5 = this.__BuildControldiv_FamilyHistory();
+			@__parser.AddParsedSubObject(__ctrl5);
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl6;
+			__ctrl6 = this.__BuildControlDiv_PatientWatingTime();
+			@__parser.AddParsedSubObject(__ctrl6);
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl7;
+			__ctrl7 = this.__BuildControldiv_respiration();
+			@__parser.AddParsedSubObject(__ctrl7);
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl8;
+			__ctrl8 = this.__BuildControldiv_DiabeticSelf();
+			@__parser.AddParsedSubObject(__ctrl8);
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl9;
+			__ctrl9 = this.__BuildControldiv_BreathSounds();
+			@__parser.AddParsedSubObject(__ctrl9);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <label for=\"chkLMPDate\">LMP Date</label>"));
+			System.Web.UI.HtmlControls.HtmlInputCheckBox __ctrl10;
+			__ctrl10 = this.__BuildControlchkLMPDate();
+			@__parser.AddParsedSubObject(__ctrl10);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        <div id=\"divNeurological\" class=\"bedshift_popup_lft DivisionBox\" style=\"width: 66%;\">\r\n                                            <h1 class=\"SubText\">Neurological</h1>\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlInputCheckBox __ctrl11;
+			__ctrl11 = this.__BuildControlchkAlert();
+			@__parser.AddParsedSubObject(__ctrl11);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label for=\"chkAlert\">Alert</label>\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlInputCheckBox __ctrl12;
+			__ctrl12 = this.__BuildControlchkResponseVoice();
+			@__parser.AddParsedSubObject(__ctrl12);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label for=\"chkResponseVoice\">Response to Voice</label>\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlInputCheckBox __ctrl13;
+			__ctrl13 = this.__BuildControlchkResponcePain();
+			@__parser.AddParsedSubObject(__ctrl13);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label for=\"chkResponcePain\">Response to Pain</label>\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlInputCheckBox __ctrl14;
+			__ctrl14 = this.__BuildControlchkUnresponsive();
+			@__parser.AddParsedSubObject(__ctrl14);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<label for=\"chkUnresponsive\">Unresponsive</label>\r\n                                            <br /><span>Eye Opening</span>"));
+			System.Web.UI.WebControls.DropDownList __ctrl15;
+			__ctrl15 = this.__BuildControlddlEyeopening();
+			@__parser.AddParsedSubObject(__ctrl15);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <br /><span>Motor Response</span>"));
+			System.Web.UI.WebControls.DropDownList __ctrl16;
+			__ctrl16 = this.__BuildControlddlMotorResponse();
+			@__parser.AddParsedSubObject(__ctrl16);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <br /><span>Verbal Response</span>"));
+			System.Web.UI.WebControls.DropDownList __ctrl17;
+			__ctrl17 = this.__BuildControlddlVerbalResponse();
+			@__parser.AddParsedSubObject(__ctrl17);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <br /><span>GCS</span>"));
+			System.Web.UI.WebControls.TextBox __ctrl18;
+			__ctrl18 = this.__BuildControltxtGCS();
+			@__parser.AddParsedSubObject(__ctrl18);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+			System.Web.UI.HtmlControls.HtmlGenericControl __ctrl19;
+			__ctrl19 = this.__BuildControldiv_changeNoted();
+			@__parser.AddParsedSubObject(__ctrl19);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+			return @__ctrl;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private void __BuildControlTree(caredesk_nursenotesgeneral_aspx @__ctrl) {
+			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Nurse Notes (General)</title>\r\n    <script src=\"../Scripts/jquery.min.js\" type=\"text/javascript\"></script>\r\n    <script src=\"../Scripts/NurseNotesGeneral.js\" type=\"text/javascript\"></script>\r\n</head>\r\n<body>\r\n    "));
+			System.Web.UI.HtmlControls.HtmlForm __ctrl1;
+			__ctrl1 = this.__BuildControlform1();
+			@__parser.AddParsedSubObject(__ctrl1);
+			@__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		protected override void FrameworkInitialize() {
+			base.FrameworkInitialize();
+			this.__BuildControlTree(this);
+		}
 	}
 }
