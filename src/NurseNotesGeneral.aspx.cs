@@ -33,16 +33,15 @@ public partial class CareDesk_NurseNotesGeneral : System.Web.UI.Page
     public void HideColumns()
     {
         CASettingsBLL OProcessCASettings;
-        DataTable OdtCASettingsResult = new DataTable();
+        DataTable OdtCASettingsResult;
         // Defaults to "N" so a counter with no settings row or a null value keeps every section
         // visible.
         String ILabProfile = "N";
-        OdtCASettingsResult = new DataTable();
         OProcessCASettings = new CASettingsBLL();
         OdtCASettingsResult = OProcessCASettings.LoadParameters(Conversions.ToString(Session["CACounterCode"]));
         // Only the first settings row is read; the DBNull check avoids turning a null into a
         // string.
-        if ((OdtCASettingsResult.Rows.Count > 0) && Information.IsDBNull((OdtCASettingsResult.Rows[0]["CAC_HIDECOLASSESSMENT"])) == false)
+        if ((OdtCASettingsResult.Rows.Count > 0) && Information.IsDBNull(OdtCASettingsResult.Rows[0]["CAC_HIDECOLASSESSMENT"]) == false)
         {
             ILabProfile = OdtCASettingsResult.Rows[0]["CAC_HIDECOLASSESSMENT"].ToString();
         }
