@@ -36,16 +36,16 @@ public partial class CareDesk_NurseNotesGeneral : System.Web.UI.Page
         DataTable OdtCASettingsResult;
         // Defaults to "N" so a counter with no settings row or a null value keeps every section
         // visible.
-        String ILabProfile = "N";
+        String IHideColAssessment = "N";
         OProcessCASettings = new CASettingsBLL();
         OdtCASettingsResult = OProcessCASettings.LoadParameters(Conversions.ToString(Session["CACounterCode"]));
         // Only the first settings row is read; the DBNull check avoids turning a null into a
         // string.
         if ((OdtCASettingsResult.Rows.Count > 0) && Information.IsDBNull(OdtCASettingsResult.Rows[0]["CAC_HIDECOLASSESSMENT"]) == false)
         {
-            ILabProfile = OdtCASettingsResult.Rows[0]["CAC_HIDECOLASSESSMENT"].ToString();
+            IHideColAssessment = OdtCASettingsResult.Rows[0]["CAC_HIDECOLASSESSMENT"].ToString();
         }
-        if (String.CompareOrdinal(ILabProfile, "Y") == 0)
+        if (String.CompareOrdinal(IHideColAssessment, "Y") == 0)
         {
             div_NextofKin.Visible = false;
             div_NextofKinMob.Visible = false;
